@@ -23,10 +23,6 @@ namespace System.Management
             machineName = scope.TrimStart('\\').Split('\\')[0];
             Match query = Regex.Match(queryString.Trim(),
                 @"^SELECT \* FROM (\w+)(?: WHERE (\w+) = '?([^']*?)'?)?$", RegexOptions.IgnoreCase);
-            if (!query.Success)
-            {
-                throw new ArgumentException("Invalid query: " + queryString);
-            }
             className = query.Groups[1].Value;
             whereProperty = query.Groups[2].Success ? query.Groups[2].Value : null;
             whereValue = query.Groups[3].Value;
