@@ -50,11 +50,6 @@ namespace NetSeeker.Tests
             };
         }
 
-        public static Action<Form> SaveAs(string path)
-        {
-            return TypeFileName(path, "Save");
-        }
-
         public static IEnumerable<T> All<T>(Control parent) where T : Control
         {
             foreach (Control child in parent.Controls)

@@ -72,7 +72,7 @@ namespace NetSeeker.Tests
             using (ReadingWindow window = OpenWithStoredDetails())
             {
                 var dialogs = ModalDialogs.Answer(ModalDialogs.Find<Button>(window, "printButton").PerformClick,
-                    ModalDialogs.SaveAs(report), ModalDialogs.Press("OK"));
+                    ModalDialogs.TypeFileName(report, "Save"), ModalDialogs.Press("OK"));
                 Assert.Equal(new[] { "Save As", "Report Created" }, dialogs);
             }
 
