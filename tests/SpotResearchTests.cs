@@ -102,6 +102,13 @@ namespace NetSeeker.Tests
             Assert.Equal("[OU=Desktops][OU=Leeds][DC=corp][DC=example]", Box("ouTextBox"));
             Assert.Equal(new[] { "DC = example", " DC = corp", "  OU = Leeds", "   OU = Desktops" },
                 Box("ouTextBoxList").Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+
+            string report = Path.Combine(hosts, "PC5.rtf");
+            ModalDialogs.Answer(ModalDialogs.Find<Button>(window, "printButton").PerformClick,
+                ModalDialogs.TypeFileName(report, "Save"), ModalDialogs.Press("OK"));
+            string text = File.ReadAllText(report);
+            Assert.Contains(@"CPU Usage (at time of query): \b0 37%\par", text);
+            Assert.Contains(@"RAM Usage (at time of query): \b0 61%\par", text);
         }
 
         [Fact]

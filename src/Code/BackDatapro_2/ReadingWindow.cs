@@ -2541,6 +2541,8 @@ namespace NetSeeker
         private void currentCPUUsageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cpuProgressBar.Value = (int)Convert.ToInt16(getCPUUsage(nameTextBox.Text).ToString().Replace("%", ""));
+            cpuProgressBar.Enabled = true;
+            cpuProgressBar.BackColor = System.Drawing.Color.Empty;
             cpuPercLabel.Text = getCPUUsage(nameTextBox.Text).ToString();
             cpuPercLabel.BackColor = System.Drawing.Color.Transparent;
             if (cpuProgressBar.Value > 85)
@@ -2553,6 +2555,8 @@ namespace NetSeeker
         private void currentRAMUsageToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             ramProgressBar.Value = (int)Convert.ToInt16(getRAMUsage(nameTextBox.Text).ToString().Replace("%", ""));
+            ramProgressBar.Enabled = true;
+            ramProgressBar.BackColor = System.Drawing.Color.Empty;
             ramPercLabel.Text = getRAMUsage(nameTextBox.Text).ToString();
             ramPercLabel.BackColor = System.Drawing.Color.Transparent;
             if (ramProgressBar.Value > 85)
