@@ -15,7 +15,7 @@ namespace NetSeeker.Tests
             Directory.Delete(folder, true);
         }
 
-        // What a seek stores for the window: several values, an absent serial, two applications, no patches.
+        // What a seek stores for the window: several values, an absent serial, two applications, one service, no patches.
         private static ReadingWindow OpenWithStoredDetails()
         {
             ReadingWindowExpandTemp details = ReadingWindowExpandTemp.Default;
@@ -28,6 +28,7 @@ namespace NetSeeker.Tests
             details.OU = "[OU=Desktops][OU=Leeds][DC=corp][DC=example]";
             details.cpuUsage = "42%";
             details.Applications = "Notepad++|8.6|2026-01-05 ~ 7-Zip|23.01|2025-06-01";
+            details.Services = "Spooler|Print Spooler|Running";
             details.queryErr = "Patches: timed out";
             ReadingWindow window = new ReadingWindow();
             window.Show();
@@ -71,8 +72,9 @@ namespace NetSeeker.Tests
             string report = Path.Combine(folder, "PC7.rtf");
             using (ReadingWindow window = OpenWithStoredDetails())
             {
-                var dialogs = ModalDialogs.Answer(ModalDialogs.Find<Button>(window, "printButton").PerformClick,
-                    ModalDialogs.TypeFileName(report, "Save"), ModalDialogs.Press("OK"));
+                Button print = ModalDialogs.Find<Button>(window, "printButton");
+                Assert.Equal(new[] { "Save As" }, ModalDialogs.Answer(print.PerformClick, ModalDialogs.Press("Cancel")));
+                var dialogs = ModalDialogs.Answer(print.PerformClick, ModalDialogs.TypeFileName(report, "Save"), ModalDialogs.Press("OK"));
                 Assert.Equal(new[] { "Save As", "Report Created" }, dialogs);
             }
 
@@ -84,6 +86,7 @@ namespace NetSeeker.Tests
             Assert.Contains(@"\tab\tab [OU=Desktops] \par", text);
             Assert.Contains(@"\tab\b 7-Zip\par", text);
             Assert.Contains(@"Version: 8.6\par", text);
+            Assert.Contains(@"\tab\b Spooler\par", text);
             Assert.DoesNotContain("Serial Number", text);
             Assert.DoesNotContain("Windows Patches Breakdown", text);
             Assert.DoesNotContain("<", text);

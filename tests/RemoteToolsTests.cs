@@ -82,7 +82,7 @@ namespace NetSeeker.Tests
                 "Remote Tools.exe 1 PC7",
                 "compmgmt.msc /computer=PC7",
                 "mstsc.exe /v:PC7 /w:1024 /h:768 /admin",
-                "ping.exe PC7 -t:",
+                "ping.exe PC7 -t",
                 "shutdown.exe /m PC7 /r /t 25 /d p:0:0",
             }, lines.Where(line => !line.StartsWith("explorer.exe")));
             // Off Windows, Mono splits the arguments as a shell does, so backslashes may be taken as escapes.

@@ -90,7 +90,7 @@ namespace NetSeeker.Tests
             Assert.Equal(new[] { "Contoso", "Desk 800", "SN123", "PN-9", "A-77", "B1.2", "16384 Mbs", "1920x1080; " },
                 new[] { Box("makeTextBox"), Box("modelTextBox"), Box("serialTextBox"), Box("partNumTextBox"),
                         Box("assetTagTextBox"), Box("firmwareTextBox"), Box("ramTextBox"), Box("resTextBox") });
-            Assert.Equal(new[] { "GenuineIntel", "Core i7", "Intel64 Family 6", "8", "2048 Mbs", "3400 MHz" },
+            Assert.Equal(new[] { "GenuineIntel", "Core i7", "Intel64 Family 6", "8", "2048 Kbs", "3400 MHz" },
                 new[] { Box("procMakeTextBox"), Box("procModelTextBox"), Box("procDescTextBox"), Box("coresTextBox"),
                         Box("procL2TextBox"), Box("procClcokTextBox") });
             Assert.Equal(37, ModalDialogs.Find<ProgressBar>(window, "cpuProgressBar").Value);
@@ -117,7 +117,8 @@ namespace NetSeeker.Tests
             Open("PC404");
 
             Click("mACAddresssToolStripMenuItem", "makeToolStripMenuItem", "serialNumberToolStripMenuItem",
-                "oSVersionToolStripMenuItem", "systemUpTimeToolStripMenuItem", "oUinADToolStripMenuItem");
+                "oSVersionToolStripMenuItem", "systemUpTimeToolStripMenuItem", "oUinADToolStripMenuItem",
+                "currentCPUUsageToolStripMenuItem", "currentRAMUsageToolStripMenuItem1");
 
             Assert.StartsWith("*ERR* Failed to get MAC - System.Runtime.InteropServices.COMException", Box("macAddressTextBox"));
             Assert.Contains("The RPC server is unavailable.", Box("makeTextBox"));
@@ -125,6 +126,8 @@ namespace NetSeeker.Tests
             Assert.StartsWith("*ERR* Failed to get OS - ", Box("osTextBox"));
             Assert.StartsWith("*ERR* Failed to get Up Time - ", Box("upTimeTextBox"));
             Assert.StartsWith("*ERR* Failed to get OU - ", Box("ouTextBox"));
+            Assert.StartsWith("*ERR* Failed to get CPU Usage - ", ModalDialogs.Find<Label>(window, "cpuPercLabel").Text);
+            Assert.StartsWith("*ERR* Failed to get RAM Usage - ", ModalDialogs.Find<Label>(window, "ramPercLabel").Text);
         }
 
         [Fact]
@@ -139,6 +142,19 @@ namespace NetSeeker.Tests
 
             Assert.Equal(new[] { "STATIC", "N.A.", "N.A." }, new[] { Box("dhcpTextBox"), Box("dhcpRenewTextBox"), Box("dhcpExpireTextBox") });
             Assert.Equal("N.A.", Box("userTextBox"));
+        }
+
+        [Fact]
+        public void AnEmptyBiosBuildOrNoAddressedAdapterLeavesTheWindowRunning()
+        {
+            File.WriteAllText(Path.Combine(hosts, "PC8.txt"), string.Join("\n",
+                "[Win32_NetworkAdapterConfiguration]", "IPEnabled=False", "DHCPEnabled=True",
+                "[Win32_Bios]", "BuildNumber="));
+            Open("PC8");
+
+            Click("biosFirmwareVersionToolStripMenuItem");
+            Assert.Equal("", Box("firmwareTextBox"));
+            Assert.Equal(new[] { "Error" }, ModalDialogs.Answer(() => Click("dHCPStaticToolStripMenuItem"), ModalDialogs.Press("OK")));
         }
     }
 }

@@ -389,6 +389,7 @@ namespace NetSeeker
             {
                 cpuProgressBar.Value = (int)Convert.ToInt16(ReadingWindowExpandTemp.Default.cpuUsage.Replace("%", ""));
                 cpuPercLabel.Text = ReadingWindowExpandTemp.Default.cpuUsage;
+                currentCPUUsageToolStripMenuItem.Enabled = false;
                 cpuPercLabel.BackColor = System.Drawing.Color.Transparent;
                 if (cpuProgressBar.Value > 85)
                 {
@@ -405,6 +406,7 @@ namespace NetSeeker
             {
                 ramProgressBar.Value = (int)Convert.ToInt16(ReadingWindowExpandTemp.Default.ramUsage.Replace("%", ""));
                 ramPercLabel.Text = ReadingWindowExpandTemp.Default.ramUsage;
+                currentRAMUsageToolStripMenuItem1.Enabled = false;
                 ramPercLabel.BackColor = System.Drawing.Color.Transparent;
                 if (ramProgressBar.Value > 85)
                 {
@@ -774,7 +776,7 @@ namespace NetSeeker
 
             #region Menu Availability
 
-            if (makeToolStripMenuItem.Enabled == false && modelToolStripMenuItem.Enabled == false && serialNumberToolStripMenuItem.Enabled == false && partNumberToolStripMenuItem.Enabled == false && assetTagToolStripMenuItem.Enabled == false && biosFirmwareVersionToolStripMenuItem.Enabled == false && installDateToolStripMenuItem.Enabled == false && monitorsResolutionToolStripMenuItem.Enabled == false && processorMakeToolStripMenuItem.Enabled == false && processorModelToolStripMenuItem.Enabled == false && processorDescriptionToolStripMenuItem.Enabled == false && coresCountToolStripMenuItem.Enabled == false && l2CacheToolStripMenuItem.Enabled == false && processorClockSpeedToolStripMenuItem.Enabled == false && currentCPUUsageToolStripMenuItem.Enabled == false && currentRAMUsageToolStripMenuItem1.Enabled == false)
+            if (makeToolStripMenuItem.Enabled == false && modelToolStripMenuItem.Enabled == false && serialNumberToolStripMenuItem.Enabled == false && partNumberToolStripMenuItem.Enabled == false && assetTagToolStripMenuItem.Enabled == false && biosFirmwareVersionToolStripMenuItem.Enabled == false && installedRAMToolStripMenuItem.Enabled == false && monitorsResolutionToolStripMenuItem.Enabled == false && processorMakeToolStripMenuItem.Enabled == false && processorModelToolStripMenuItem.Enabled == false && processorDescriptionToolStripMenuItem.Enabled == false && coresCountToolStripMenuItem.Enabled == false && l2CacheToolStripMenuItem.Enabled == false && processorClockSpeedToolStripMenuItem.Enabled == false && currentCPUUsageToolStripMenuItem.Enabled == false && currentRAMUsageToolStripMenuItem1.Enabled == false)
             {
                 hardwareToolStripMenuItem.Enabled = false;
             }
@@ -913,7 +915,7 @@ namespace NetSeeker
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
             startInfo.FileName = "ping.exe";
-            startInfo.Arguments = machineName + @" -t:";
+            startInfo.Arguments = machineName + @" -t";
             process.StartInfo = startInfo;
             process.Start();
         }
@@ -935,9 +937,9 @@ namespace NetSeeker
         private void printButton_Click(object sender, EventArgs e)
         {
             saveFileDialog.FileName = DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day + @"_BackDataPro_SysetmQueryReport_" + nameTextBox.Text + ".rtf";
-            saveFileDialog.ShowDialog();
+            DialogResult saveResult = saveFileDialog.ShowDialog();
 
-            if (saveFileDialog.FileName != "" || saveFileDialog.FileName != null)
+            if (saveResult == DialogResult.OK && saveFileDialog.FileName != "" && saveFileDialog.FileName != null)
             {
                 #region Delete Existing file if there, write temp report format to file
                 string targetPath = saveFileDialog.FileName;
@@ -1296,7 +1298,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && appsListView.Items[0].Text != "No Applications Returned")
                 {
                     report = report.Replace("<APPS>", formatCode);
                 }
@@ -1318,7 +1320,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && patchesListView.Items[0].Text != "No Patches Returned")
                 {
                     report = report.Replace("<PATCHES>", formatCode);
                 }
@@ -1340,7 +1342,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && processesListView.Items[0].Text != "No Processes Returned")
                 {
                     report = report.Replace("<PROCESSES>", formatCode);
                 }
@@ -1363,7 +1365,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && servicesListView.Items[0].Text != "No Services Returned")
                 {
                     report = report.Replace("<SERVICES>", formatCode);
                 }
@@ -1386,7 +1388,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && devicesListView.Items[0].Text != "No Devices Returned")
                 {
                     report = report.Replace("<DEVICES>", formatCode);
                 }
@@ -1412,7 +1414,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && printersListView.Items[0].Text != "No Printers Returned")
                 {
                     report = report.Replace("<PRINTERS>", formatCode);
                 }
@@ -1434,7 +1436,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && profilesListView.Items[0].Text != "No Profiles Returned")
                 {
                     report = report.Replace("<PROFILES>", formatCode);
                 }
@@ -1456,7 +1458,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && physicalDriveListView.Items[0].Text != "No Hard Disk info Returned")
                 {
                     report = report.Replace("<HARDDRIVES>", formatCode);
                 }
@@ -1478,7 +1480,7 @@ namespace NetSeeker
                     numRows++;
                 }
 
-                if (numRows > 1)
+                if (numRows > 0 && logicalDriveListView.Items[0].Text != "No Logical Disk info Returned")
                 {
                     report = report.Replace("<LOGICALDRIVES>", formatCode);
                 }
@@ -1491,7 +1493,7 @@ namespace NetSeeker
                 #endregion
                 #endregion
 
-                File.WriteAllText(targetPath, report, Encoding.ASCII);
+                File.WriteAllText(targetPath, report, Encoding.GetEncoding(1252));
 
                 if (File.Exists(targetPath))
                 {
@@ -1507,31 +1509,31 @@ namespace NetSeeker
         private void researchToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string query = appsListView.SelectedItems[0].SubItems[0].Text;
-            Process.Start(@"http://www.google.com/search?q=" + query);
+            Process.Start(@"http://www.google.com/search?q=" + Uri.EscapeDataString(query));
         }
 
         private void researchPatchToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string query = patchesListView.SelectedItems[0].SubItems[0].Text;
-            Process.Start(@"http://www.google.com/search?q=" + query);
+            Process.Start(@"http://www.google.com/search?q=" + Uri.EscapeDataString(query));
         }
 
         private void researchProcessToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string query = processesListView.SelectedItems[0].SubItems[0].Text;
-            Process.Start(@"http://www.google.com/search?q=" + query);
+            Process.Start(@"http://www.google.com/search?q=" + Uri.EscapeDataString(query));
         }
 
         private void researchServiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string query = servicesListView.SelectedItems[0].SubItems[0].Text;
-            Process.Start(@"http://www.google.com/search?q=" + query);
+            Process.Start(@"http://www.google.com/search?q=" + Uri.EscapeDataString(query));
         }
 
         private void researchDeviceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string query = devicesListView.SelectedItems[0].SubItems[0].Text;
-            Process.Start(@"http://www.google.com/search?q=" + query);
+            Process.Start(@"http://www.google.com/search?q=" + Uri.EscapeDataString(query));
         }
 
         #region Search Functions For Spot Research
@@ -1959,7 +1961,7 @@ namespace NetSeeker
 
                 foreach (ManagementObject mo in mos.Get())
                 {
-                    l2 = mo["L2CacheSize"].ToString() + " Mbs";
+                    l2 = mo["L2CacheSize"].ToString() + " Kbs";
                 }
             }
             catch (Exception exc)
@@ -2378,6 +2380,14 @@ namespace NetSeeker
                     hour = (Convert.ToInt16(hour) - 12).ToString();
                     part = "PM";
                 }
+                else if (hour == "12")
+                {
+                    part = "PM";
+                }
+                else if (hour == "00")
+                {
+                    hour = "12";
+                }
 
                 string minute = thedate.Substring(10, 2);
                 string second = thedate.Substring(12, 2);
@@ -2402,7 +2412,7 @@ namespace NetSeeker
 
         private void dHCPStaticToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string[] dhcpPharse = getDHCP(nameTextBox.Text).Split('|');
+            string[] dhcpPharse = (getDHCP(nameTextBox.Text) ?? "").Split('|');
             
             try
             {
@@ -2468,7 +2478,7 @@ namespace NetSeeker
 
         private void biosFirmwareVersionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            firmwareTextBox.Text = getBiosFWv(nameTextBox.Text).ToString();
+            firmwareTextBox.Text = getBiosFWv(nameTextBox.Text);
             firmwareTextBox.Enabled = true;
             firmwareTextBox.BackColor = System.Drawing.Color.Empty;
             biosFirmwareVersionToolStripMenuItem.Enabled = false;
@@ -2540,7 +2550,14 @@ namespace NetSeeker
 
         private void currentCPUUsageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            cpuProgressBar.Value = (int)Convert.ToInt16(getCPUUsage(nameTextBox.Text).ToString().Replace("%", ""));
+            try
+            {
+                cpuProgressBar.Value = (int)Convert.ToInt16(getCPUUsage(nameTextBox.Text).ToString().Replace("%", ""));
+            }
+            catch (FormatException)
+            {
+                cpuProgressBar.Value = 0;
+            }
             cpuProgressBar.Enabled = true;
             cpuProgressBar.BackColor = System.Drawing.Color.Empty;
             cpuPercLabel.Text = getCPUUsage(nameTextBox.Text).ToString();
@@ -2554,7 +2571,14 @@ namespace NetSeeker
 
         private void currentRAMUsageToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            ramProgressBar.Value = (int)Convert.ToInt16(getRAMUsage(nameTextBox.Text).ToString().Replace("%", ""));
+            try
+            {
+                ramProgressBar.Value = (int)Convert.ToInt16(getRAMUsage(nameTextBox.Text).ToString().Replace("%", ""));
+            }
+            catch (FormatException)
+            {
+                ramProgressBar.Value = 0;
+            }
             ramProgressBar.Enabled = true;
             ramProgressBar.BackColor = System.Drawing.Color.Empty;
             ramPercLabel.Text = getRAMUsage(nameTextBox.Text).ToString();
