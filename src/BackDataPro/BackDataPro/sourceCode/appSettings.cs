@@ -96,6 +96,7 @@ namespace NetSeeker
             }
             catch
             {
+                Settings.Default.Reload();
                 System.Windows.Forms.MessageBox.Show("Failed to save settings, please check that entires are valid", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
