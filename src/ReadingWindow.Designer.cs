@@ -73,14 +73,14 @@ namespace NetSeeker
             this.procMakeTextBox = new System.Windows.Forms.TextBox();
             this.procMakeLabel = new System.Windows.Forms.Label();
             this.procModelTextBox = new System.Windows.Forms.TextBox();
-            this.provModelLabel = new System.Windows.Forms.Label();
+            this.procModelLabel = new System.Windows.Forms.Label();
             this.procDescTextBox = new System.Windows.Forms.TextBox();
             this.procDescLabel = new System.Windows.Forms.Label();
             this.coresTextBox = new System.Windows.Forms.TextBox();
             this.coresLabel = new System.Windows.Forms.Label();
             this.procL2TextBox = new System.Windows.Forms.TextBox();
             this.l2Label = new System.Windows.Forms.Label();
-            this.procClcokTextBox = new System.Windows.Forms.TextBox();
+            this.procClockTextBox = new System.Windows.Forms.TextBox();
             this.clockLabel = new System.Windows.Forms.Label();
             this.osServTextBox = new System.Windows.Forms.TextBox();
             this.servicePackLabel = new System.Windows.Forms.Label();
@@ -606,14 +606,14 @@ namespace NetSeeker
             this.procModelTextBox.Size = new System.Drawing.Size(167, 20);
             this.procModelTextBox.TabIndex = 30;
             // 
-            // provModelLabel
+            // procModelLabel
             // 
-            this.provModelLabel.AutoSize = true;
-            this.provModelLabel.Location = new System.Drawing.Point(299, 217);
-            this.provModelLabel.Name = "provModelLabel";
-            this.provModelLabel.Size = new System.Drawing.Size(89, 13);
-            this.provModelLabel.TabIndex = 34;
-            this.provModelLabel.Text = "Processor Model:";
+            this.procModelLabel.AutoSize = true;
+            this.procModelLabel.Location = new System.Drawing.Point(299, 217);
+            this.procModelLabel.Name = "procModelLabel";
+            this.procModelLabel.Size = new System.Drawing.Size(89, 13);
+            this.procModelLabel.TabIndex = 34;
+            this.procModelLabel.Text = "Processor Model:";
             // 
             // procDescTextBox
             // 
@@ -669,14 +669,14 @@ namespace NetSeeker
             this.l2Label.TabIndex = 40;
             this.l2Label.Text = "Processor L2:";
             // 
-            // procClcokTextBox
+            // procClockTextBox
             // 
-            this.procClcokTextBox.BackColor = System.Drawing.SystemColors.Window;
-            this.procClcokTextBox.Location = new System.Drawing.Point(401, 318);
-            this.procClcokTextBox.Name = "procClcokTextBox";
-            this.procClcokTextBox.ReadOnly = true;
-            this.procClcokTextBox.Size = new System.Drawing.Size(168, 20);
-            this.procClcokTextBox.TabIndex = 34;
+            this.procClockTextBox.BackColor = System.Drawing.SystemColors.Window;
+            this.procClockTextBox.Location = new System.Drawing.Point(401, 318);
+            this.procClockTextBox.Name = "procClockTextBox";
+            this.procClockTextBox.ReadOnly = true;
+            this.procClockTextBox.Size = new System.Drawing.Size(168, 20);
+            this.procClockTextBox.TabIndex = 34;
             // 
             // clockLabel
             // 
@@ -914,7 +914,7 @@ namespace NetSeeker
             this.tabPage8.Controls.Add(this.osLabel);
             this.tabPage8.Controls.Add(this.clockLabel);
             this.tabPage8.Controls.Add(this.makeLabel);
-            this.tabPage8.Controls.Add(this.procClcokTextBox);
+            this.tabPage8.Controls.Add(this.procClockTextBox);
             this.tabPage8.Controls.Add(this.makeTextBox);
             this.tabPage8.Controls.Add(this.l2Label);
             this.tabPage8.Controls.Add(this.modelTextBox);
@@ -924,7 +924,7 @@ namespace NetSeeker
             this.tabPage8.Controls.Add(this.partNumTextBox);
             this.tabPage8.Controls.Add(this.procDescLabel);
             this.tabPage8.Controls.Add(this.coresTextBox);
-            this.tabPage8.Controls.Add(this.provModelLabel);
+            this.tabPage8.Controls.Add(this.procModelLabel);
             this.tabPage8.Controls.Add(this.assetTagTextBox);
             this.tabPage8.Controls.Add(this.procMakeLabel);
             this.tabPage8.Controls.Add(this.firmwareTextBox);
@@ -1958,14 +1958,14 @@ namespace NetSeeker
         private System.Windows.Forms.TextBox procMakeTextBox;
         private System.Windows.Forms.Label procMakeLabel;
         private System.Windows.Forms.TextBox procModelTextBox;
-        private System.Windows.Forms.Label provModelLabel;
+        private System.Windows.Forms.Label procModelLabel;
         private System.Windows.Forms.TextBox procDescTextBox;
         private System.Windows.Forms.Label procDescLabel;
         private System.Windows.Forms.TextBox coresTextBox;
         private System.Windows.Forms.Label coresLabel;
         private System.Windows.Forms.TextBox procL2TextBox;
         private System.Windows.Forms.Label l2Label;
-        private System.Windows.Forms.TextBox procClcokTextBox;
+        private System.Windows.Forms.TextBox procClockTextBox;
         private System.Windows.Forms.Label clockLabel;
         private System.Windows.Forms.TextBox osServTextBox;
         private System.Windows.Forms.Label servicePackLabel;

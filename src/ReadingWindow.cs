@@ -285,13 +285,13 @@ namespace NetSeeker
 
             if (ReadingWindowExpandTemp.Default.procClock != "")
             {
-                procClcokTextBox.Text = ReadingWindowExpandTemp.Default.procClock;
+                procClockTextBox.Text = ReadingWindowExpandTemp.Default.procClock;
                 processorClockSpeedToolStripMenuItem.Enabled = false;
             }
             else
             {
-                procClcokTextBox.Enabled = false;
-                procClcokTextBox.BackColor = System.Drawing.Color.LightGray;
+                procClockTextBox.Enabled = false;
+                procClockTextBox.BackColor = System.Drawing.Color.LightGray;
             }
 
             if (ReadingWindowExpandTemp.Default.OSSP != "")
@@ -463,11 +463,11 @@ namespace NetSeeker
 
             #region ProfileList
 
-            string profleList = ReadingWindowExpandTemp.Default.ProfileList.Replace(" ~ ", "~");
+            string profilesList = ReadingWindowExpandTemp.Default.ProfileList.Replace(" ~ ", "~");
 
-            if (profleList != "" && profleList != null)
+            if (profilesList != "" && profilesList != null)
             {
-                string[] wmiInput = profleList.Split('~');
+                string[] wmiInput = profilesList.Split('~');
 
                 foreach (string s in wmiInput)
                 {
@@ -614,11 +614,11 @@ namespace NetSeeker
 
             #region Devices List View
 
-            string deviceronos = ReadingWindowExpandTemp.Default.Devices.Replace(" ~ ", "~");
+            string devicesList = ReadingWindowExpandTemp.Default.Devices.Replace(" ~ ", "~");
 
-            if (deviceronos != "" && deviceronos != null)
+            if (devicesList != "" && devicesList != null)
             {
-                string[] wmiInput = deviceronos.Split('~');
+                string[] wmiInput = devicesList.Split('~');
 
                 foreach (string s in wmiInput)
                 {
@@ -1183,13 +1183,13 @@ namespace NetSeeker
                     report = report.Replace("<L2CACHE>", procL2TextBox.Text);
                 }
 
-                if (procClcokTextBox.BackColor == System.Drawing.Color.LightGray)
+                if (procClockTextBox.BackColor == System.Drawing.Color.LightGray)
                 {
                     report = report.Replace(@"\tab\b Processor Clock Speed: \b0 <PROCCLOCK>\par", "");
                 }
                 else
                 {
-                    report = report.Replace("<PROCCLOCK>", procClcokTextBox.Text);
+                    report = report.Replace("<PROCCLOCK>", procClockTextBox.Text);
                 }
 
                 if (osServTextBox.BackColor == System.Drawing.Color.LightGray)
@@ -2542,9 +2542,9 @@ namespace NetSeeker
 
         private void processorClockSpeedToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            procClcokTextBox.Text = getProcSpeed(nameTextBox.Text).ToString();
-            procClcokTextBox.Enabled = true;
-            procClcokTextBox.BackColor = System.Drawing.Color.Empty;
+            procClockTextBox.Text = getProcSpeed(nameTextBox.Text).ToString();
+            procClockTextBox.Enabled = true;
+            procClockTextBox.BackColor = System.Drawing.Color.Empty;
             processorClockSpeedToolStripMenuItem.Enabled = false;
         }
 

@@ -92,7 +92,7 @@ namespace NetSeeker.Tests
                         Box("assetTagTextBox"), Box("firmwareTextBox"), Box("ramTextBox"), Box("resTextBox") });
             Assert.Equal(new[] { "GenuineIntel", "Core i7", "Intel64 Family 6", "8", "2048 Kbs", "3400 MHz" },
                 new[] { Box("procMakeTextBox"), Box("procModelTextBox"), Box("procDescTextBox"), Box("coresTextBox"),
-                        Box("procL2TextBox"), Box("procClcokTextBox") });
+                        Box("procL2TextBox"), Box("procClockTextBox") });
             Assert.Equal(37, ModalDialogs.Find<ProgressBar>(window, "cpuProgressBar").Value);
             Assert.Equal("61%", ModalDialogs.Find<Label>(window, "ramPercLabel").Text);
             Assert.Equal(new[] { "Windows 10 Pro", "1.0", "64-bit", "IT Dept", "2020-03-15 08:15:00 AM", "corp.example", "CORP\\jdoe" },
