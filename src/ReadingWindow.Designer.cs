@@ -87,7 +87,7 @@ namespace NetSeeker
             this.osArchLabel = new System.Windows.Forms.Label();
             this.osArchTextBox = new System.Windows.Forms.TextBox();
             this.regTooTextBox = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.regTooLabel = new System.Windows.Forms.Label();
             this.upTimeTextBox = new System.Windows.Forms.TextBox();
             this.upTimeLabel = new System.Windows.Forms.Label();
             this.installdateTextBox = new System.Windows.Forms.TextBox();
@@ -123,7 +123,7 @@ namespace NetSeeker
             this.l2CacheToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.processorClockSpeedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.currentCPUUsageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.currentRAMUsageToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.currentRAMUsageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.softwareToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.oSVersionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.oSServicePackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -203,7 +203,7 @@ namespace NetSeeker
             this.uncButton = new System.Windows.Forms.Button();
             this.rdpButton = new System.Windows.Forms.Button();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-            this.button1 = new System.Windows.Forms.Button();
+            this.sccmButton = new System.Windows.Forms.Button();
             this.contextMenuStrip1.SuspendLayout();
             this.contextMenuStrip2.SuspendLayout();
             this.tabControl1.SuspendLayout();
@@ -732,14 +732,14 @@ namespace NetSeeker
             this.regTooTextBox.Size = new System.Drawing.Size(167, 20);
             this.regTooTextBox.TabIndex = 18;
             // 
-            // label1
+            // regTooLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(17, 243);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(83, 13);
-            this.label1.TabIndex = 48;
-            this.label1.Text = "Registered Too:";
+            this.regTooLabel.AutoSize = true;
+            this.regTooLabel.Location = new System.Drawing.Point(17, 243);
+            this.regTooLabel.Name = "regTooLabel";
+            this.regTooLabel.Size = new System.Drawing.Size(83, 13);
+            this.regTooLabel.TabIndex = 48;
+            this.regTooLabel.Text = "Registered Too:";
             // 
             // upTimeTextBox
             // 
@@ -900,7 +900,7 @@ namespace NetSeeker
             this.tabPage8.Controls.Add(this.userTextBox);
             this.tabPage8.Controls.Add(this.upTimeTextBox);
             this.tabPage8.Controls.Add(this.osTextBox);
-            this.tabPage8.Controls.Add(this.label1);
+            this.tabPage8.Controls.Add(this.regTooLabel);
             this.tabPage8.Controls.Add(this.macAddressLabel);
             this.tabPage8.Controls.Add(this.regTooTextBox);
             this.tabPage8.Controls.Add(this.rttLabel);
@@ -1009,7 +1009,7 @@ namespace NetSeeker
             this.l2CacheToolStripMenuItem,
             this.processorClockSpeedToolStripMenuItem,
             this.currentCPUUsageToolStripMenuItem,
-            this.currentRAMUsageToolStripMenuItem1});
+            this.currentRAMUsageToolStripMenuItem});
             this.hardwareToolStripMenuItem.Image = global::NetSeeker.Resource._1452208497_Help_book_3d;
             this.hardwareToolStripMenuItem.Name = "hardwareToolStripMenuItem";
             this.hardwareToolStripMenuItem.Size = new System.Drawing.Size(125, 22);
@@ -1135,13 +1135,13 @@ namespace NetSeeker
             this.currentCPUUsageToolStripMenuItem.Text = "Current CPU Usage";
             this.currentCPUUsageToolStripMenuItem.Click += new System.EventHandler(this.currentCPUUsageToolStripMenuItem_Click);
             // 
-            // currentRAMUsageToolStripMenuItem1
+            // currentRAMUsageToolStripMenuItem
             // 
-            this.currentRAMUsageToolStripMenuItem1.Image = global::NetSeeker.Resource._1452208285_Create;
-            this.currentRAMUsageToolStripMenuItem1.Name = "currentRAMUsageToolStripMenuItem1";
-            this.currentRAMUsageToolStripMenuItem1.Size = new System.Drawing.Size(193, 22);
-            this.currentRAMUsageToolStripMenuItem1.Text = "Current RAM Usage";
-            this.currentRAMUsageToolStripMenuItem1.Click += new System.EventHandler(this.currentRAMUsageToolStripMenuItem1_Click);
+            this.currentRAMUsageToolStripMenuItem.Image = global::NetSeeker.Resource._1452208285_Create;
+            this.currentRAMUsageToolStripMenuItem.Name = "currentRAMUsageToolStripMenuItem";
+            this.currentRAMUsageToolStripMenuItem.Size = new System.Drawing.Size(193, 22);
+            this.currentRAMUsageToolStripMenuItem.Text = "Current RAM Usage";
+            this.currentRAMUsageToolStripMenuItem.Click += new System.EventHandler(this.currentRAMUsageToolStripMenuItem_Click);
             // 
             // softwareToolStripMenuItem
             // 
@@ -1855,26 +1855,26 @@ namespace NetSeeker
             // 
             this.saveFileDialog.Filter = "RTF file (*.rtf)|*.rtf|All files|*.*";
             // 
-            // button1
+            // sccmButton
             // 
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.Image = global::NetSeeker.Resource._1452297230_Download_small_adj;
-            this.button1.Location = new System.Drawing.Point(12, 69);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(60, 50);
-            this.button1.TabIndex = 2;
-            this.button1.Text = "SCCM";
-            this.button1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.sccmButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sccmButton.Image = global::NetSeeker.Resource._1452297230_Download_small_adj;
+            this.sccmButton.Location = new System.Drawing.Point(12, 69);
+            this.sccmButton.Name = "sccmButton";
+            this.sccmButton.Size = new System.Drawing.Size(60, 50);
+            this.sccmButton.TabIndex = 2;
+            this.sccmButton.Text = "SCCM";
+            this.sccmButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.sccmButton.UseVisualStyleBackColor = true;
+            this.sccmButton.Visible = false;
+            this.sccmButton.Click += new System.EventHandler(this.sccmButton_Click);
             // 
             // ReadingWindow
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(976, 413);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.sccmButton);
             this.Controls.Add(this.pingtButton);
             this.Controls.Add(this.printButton);
             this.Controls.Add(this.tabControl1);
@@ -1972,7 +1972,7 @@ namespace NetSeeker
         private System.Windows.Forms.Label osArchLabel;
         private System.Windows.Forms.TextBox osArchTextBox;
         private System.Windows.Forms.TextBox regTooTextBox;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label regTooLabel;
         private System.Windows.Forms.TextBox upTimeTextBox;
         private System.Windows.Forms.Label upTimeLabel;
         private System.Windows.Forms.TextBox installdateTextBox;
@@ -2033,7 +2033,7 @@ namespace NetSeeker
         private System.Windows.Forms.Button pingtButton;
         private System.Windows.Forms.Button printButton;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button sccmButton;
         private System.Windows.Forms.TabPage tabPage8;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem researchToolStripMenuItem;
@@ -2076,7 +2076,7 @@ namespace NetSeeker
         private System.Windows.Forms.ToolStripMenuItem l2CacheToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem processorClockSpeedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem currentCPUUsageToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem currentRAMUsageToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem currentRAMUsageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem softwareToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem oSVersionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem oSServicePackToolStripMenuItem;

@@ -24,16 +24,16 @@ namespace NetSeeker
             {
                 if (File.Exists(Settings.Default.sccmLink))
                 {
-                    button1.Visible = true;
+                    sccmButton.Visible = true;
                 }
                 else
                 {
-                    button1.Visible = false;
+                    sccmButton.Visible = false;
                 }
             }
             else
             {
-                button1.Visible = false;
+                sccmButton.Visible = false;
             }
 
             #endregion
@@ -406,7 +406,7 @@ namespace NetSeeker
             {
                 ramProgressBar.Value = (int)Convert.ToInt16(ReadingWindowExpandTemp.Default.ramUsage.Replace("%", ""));
                 ramPercLabel.Text = ReadingWindowExpandTemp.Default.ramUsage;
-                currentRAMUsageToolStripMenuItem1.Enabled = false;
+                currentRAMUsageToolStripMenuItem.Enabled = false;
                 ramPercLabel.BackColor = System.Drawing.Color.Transparent;
                 if (ramProgressBar.Value > 85)
                 {
@@ -776,7 +776,7 @@ namespace NetSeeker
 
             #region Menu Availability
 
-            if (makeToolStripMenuItem.Enabled == false && modelToolStripMenuItem.Enabled == false && serialNumberToolStripMenuItem.Enabled == false && partNumberToolStripMenuItem.Enabled == false && assetTagToolStripMenuItem.Enabled == false && biosFirmwareVersionToolStripMenuItem.Enabled == false && installedRAMToolStripMenuItem.Enabled == false && monitorsResolutionToolStripMenuItem.Enabled == false && processorMakeToolStripMenuItem.Enabled == false && processorModelToolStripMenuItem.Enabled == false && processorDescriptionToolStripMenuItem.Enabled == false && coresCountToolStripMenuItem.Enabled == false && l2CacheToolStripMenuItem.Enabled == false && processorClockSpeedToolStripMenuItem.Enabled == false && currentCPUUsageToolStripMenuItem.Enabled == false && currentRAMUsageToolStripMenuItem1.Enabled == false)
+            if (makeToolStripMenuItem.Enabled == false && modelToolStripMenuItem.Enabled == false && serialNumberToolStripMenuItem.Enabled == false && partNumberToolStripMenuItem.Enabled == false && assetTagToolStripMenuItem.Enabled == false && biosFirmwareVersionToolStripMenuItem.Enabled == false && installedRAMToolStripMenuItem.Enabled == false && monitorsResolutionToolStripMenuItem.Enabled == false && processorMakeToolStripMenuItem.Enabled == false && processorModelToolStripMenuItem.Enabled == false && processorDescriptionToolStripMenuItem.Enabled == false && coresCountToolStripMenuItem.Enabled == false && l2CacheToolStripMenuItem.Enabled == false && processorClockSpeedToolStripMenuItem.Enabled == false && currentCPUUsageToolStripMenuItem.Enabled == false && currentRAMUsageToolStripMenuItem.Enabled == false)
             {
                 hardwareToolStripMenuItem.Enabled = false;
             }
@@ -920,7 +920,7 @@ namespace NetSeeker
             process.Start();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void sccmButton_Click(object sender, EventArgs e)
         {
             string sccmLink = Settings.Default.sccmLink;
 
@@ -2569,7 +2569,7 @@ namespace NetSeeker
             currentCPUUsageToolStripMenuItem.Enabled = false;
         }
 
-        private void currentRAMUsageToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void currentRAMUsageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -2587,7 +2587,7 @@ namespace NetSeeker
             {
                 ramPercLabel.ForeColor = System.Drawing.Color.LightGray;
             }
-            currentRAMUsageToolStripMenuItem1.Enabled = false;
+            currentRAMUsageToolStripMenuItem.Enabled = false;
         }
 
         private void oSVersionToolStripMenuItem_Click(object sender, EventArgs e)

@@ -51,7 +51,7 @@ namespace NetSeeker
             else { setting16.Text = "Enabled"; listView1.Items[15].SubItems[1].Text = setting16.Text; }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void saveButton_Click(object sender, EventArgs e)
         {
             try
             {

@@ -53,7 +53,7 @@ namespace NetSeeker.Tests
             ModalDialogs.Answer(ModalDialogs.Find<Button>(dialog, "openSCCMButton").PerformClick, ModalDialogs.TypeFileName(tool, "Open"));
             Assert.Equal(tool, ModalDialogs.Find<TextBox>(dialog, "setting15").Text);
 
-            ModalDialogs.Find<Button>(dialog, "button1").PerformClick();
+            ModalDialogs.Find<Button>(dialog, "saveButton").PerformClick();
 
             Assert.True(dialog.IsDisposed);
             Settings.Default.Reload();
@@ -67,7 +67,7 @@ namespace NetSeeker.Tests
             DoubleClickRow("Connection Timeout (ms)");
             ModalDialogs.Find<TextBox>(dialog, "setting1").Text = "fast";
 
-            var dialogs = ModalDialogs.Answer(ModalDialogs.Find<Button>(dialog, "button1").PerformClick, ModalDialogs.Press("OK"));
+            var dialogs = ModalDialogs.Answer(ModalDialogs.Find<Button>(dialog, "saveButton").PerformClick, ModalDialogs.Press("OK"));
 
             Assert.Equal(new[] { "Error" }, dialogs);
             Assert.True(dialog.Visible);

@@ -53,18 +53,18 @@ namespace NetSeeker.Tests
             Settings.Default.sccmLink = "";
             using (ReadingWindow window = Open())
             {
-                Assert.False(ModalDialogs.Find<Button>(window, "button1").Visible);
+                Assert.False(ModalDialogs.Find<Button>(window, "sccmButton").Visible);
             }
             Settings.Default.sccmLink = sccmTool + ".missing";
             using (ReadingWindow window = Open())
             {
-                Assert.False(ModalDialogs.Find<Button>(window, "button1").Visible);
+                Assert.False(ModalDialogs.Find<Button>(window, "sccmButton").Visible);
             }
 
             Settings.Default.sccmLink = sccmTool;
             using (ReadingWindow window = Open())
             {
-                Button sccm = ModalDialogs.Find<Button>(window, "button1");
+                Button sccm = ModalDialogs.Find<Button>(window, "sccmButton");
                 Assert.True(sccm.Visible);
                 sccm.PerformClick();
                 foreach (string button in new[] { "rdpButton", "uncButton", "mmcButton", "pingtButton" })

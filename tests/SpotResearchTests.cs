@@ -79,7 +79,7 @@ namespace NetSeeker.Tests
                 "biosFirmwareVersionToolStripMenuItem", "installedRAMToolStripMenuItem", "monitorsResolutionToolStripMenuItem",
                 "processorMakeToolStripMenuItem", "processorModelToolStripMenuItem", "processorDescriptionToolStripMenuItem",
                 "coresCountToolStripMenuItem", "l2CacheToolStripMenuItem", "processorClockSpeedToolStripMenuItem",
-                "currentCPUUsageToolStripMenuItem", "currentRAMUsageToolStripMenuItem1", "oSVersionToolStripMenuItem",
+                "currentCPUUsageToolStripMenuItem", "currentRAMUsageToolStripMenuItem", "oSVersionToolStripMenuItem",
                 "oSServicePackToolStripMenuItem", "oSArchetectureToolStripMenuItem", "registeredTooToolStripMenuItem",
                 "systemUpTimeToolStripMenuItem", "installDateToolStripMenuItem", "domainToolStripMenuItem",
                 "oUinADToolStripMenuItem", "currentUserToolStripMenuItem");
@@ -118,7 +118,7 @@ namespace NetSeeker.Tests
 
             Click("mACAddresssToolStripMenuItem", "makeToolStripMenuItem", "serialNumberToolStripMenuItem",
                 "oSVersionToolStripMenuItem", "systemUpTimeToolStripMenuItem", "oUinADToolStripMenuItem",
-                "currentCPUUsageToolStripMenuItem", "currentRAMUsageToolStripMenuItem1");
+                "currentCPUUsageToolStripMenuItem", "currentRAMUsageToolStripMenuItem");
 
             Assert.StartsWith("*ERR* Failed to get MAC - System.Runtime.InteropServices.COMException", Box("macAddressTextBox"));
             Assert.Contains("The RPC server is unavailable.", Box("makeTextBox"));
