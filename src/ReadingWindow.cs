@@ -387,7 +387,7 @@ namespace NetSeeker
 
             if (ReadingWindowExpandTemp.Default.cpuUsage != "")
             {
-                cpuProgressBar.Value = (int)Convert.ToInt16(ReadingWindowExpandTemp.Default.cpuUsage.Replace("%", ""));
+                cpuProgressBar.Value = Convert.ToInt16(ReadingWindowExpandTemp.Default.cpuUsage.Replace("%", ""));
                 cpuPercLabel.Text = ReadingWindowExpandTemp.Default.cpuUsage;
                 currentCPUUsageToolStripMenuItem.Enabled = false;
                 cpuPercLabel.BackColor = System.Drawing.Color.Transparent;
@@ -404,7 +404,7 @@ namespace NetSeeker
 
             if (ReadingWindowExpandTemp.Default.ramUsage != "")
             {
-                ramProgressBar.Value = (int)Convert.ToInt16(ReadingWindowExpandTemp.Default.ramUsage.Replace("%", ""));
+                ramProgressBar.Value = Convert.ToInt16(ReadingWindowExpandTemp.Default.ramUsage.Replace("%", ""));
                 ramPercLabel.Text = ReadingWindowExpandTemp.Default.ramUsage;
                 currentRAMUsageToolStripMenuItem.Enabled = false;
                 ramPercLabel.BackColor = System.Drawing.Color.Transparent;
@@ -433,9 +433,9 @@ namespace NetSeeker
                     string spacer = "";
                     for (int i = words.Length - 1; i >= 0; i--)
                     {
-                        if (words[i].ToString() != "")
+                        if (words[i] != "")
                         {
-                            ouOutPut = ouOutPut + spacer + words[i].ToString().Replace("[","").Replace("=", " = ") + Environment.NewLine;
+                            ouOutPut = ouOutPut + spacer + words[i].Replace("[","").Replace("=", " = ") + Environment.NewLine;
                             spacer = spacer + " ";
 
                         }
@@ -800,7 +800,7 @@ namespace NetSeeker
 
         private void rdpButton_Click(object sender, EventArgs e)
         {
-            string machineName = nameTextBox.Text.ToString();
+            string machineName = nameTextBox.Text;
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
@@ -808,14 +808,14 @@ namespace NetSeeker
 
             string[] res = Settings.Default.rdpRes.Split('x');       
 
-            startInfo.Arguments = "/v:" + machineName + " /w:" + res[0].ToString().Trim() + " /h:" + res[1].ToString().Trim() + " /admin";
+            startInfo.Arguments = "/v:" + machineName + " /w:" + res[0].Trim() + " /h:" + res[1].Trim() + " /admin";
             process.StartInfo = startInfo;
             process.Start();
         }
 
         private void uncButton_Click(object sender, EventArgs e)
         {
-            string machineName = nameTextBox.Text.ToString();
+            string machineName = nameTextBox.Text;
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
@@ -827,7 +827,7 @@ namespace NetSeeker
 
         private void mmcButton_Click(object sender, EventArgs e)
         {
-            string machineName = nameTextBox.Text.ToString();
+            string machineName = nameTextBox.Text;
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
@@ -845,7 +845,7 @@ namespace NetSeeker
                                 "Double Check", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
 
-                string machineName = nameTextBox.Text.ToString();
+                string machineName = nameTextBox.Text;
                 Process process = new Process();
                 ProcessStartInfo startInfo = new ProcessStartInfo();
                 startInfo.WindowStyle = ProcessWindowStyle.Hidden;
@@ -910,7 +910,7 @@ namespace NetSeeker
 
         private void pingtButton_Click(object sender, EventArgs e)
         {
-            string machineName = nameTextBox.Text.ToString();
+            string machineName = nameTextBox.Text;
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
@@ -924,7 +924,7 @@ namespace NetSeeker
         {
             string sccmLink = Settings.Default.sccmLink;
 
-            string machineName = nameTextBox.Text.ToString();
+            string machineName = nameTextBox.Text;
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
@@ -952,7 +952,7 @@ namespace NetSeeker
                 string report = "";
 
                 //read in embed report
-                report = Resource.BackDatapro_PrintOut.ToString();
+                report = Resource.BackDatapro_PrintOut;
                 #endregion
 
                 #region replace all flags on report with data
@@ -1734,10 +1734,7 @@ namespace NetSeeker
 
                 foreach (ManagementObject mo in mos.Get())
                 {
-                    string installDate = mo["InstallDate"].ToString();
-                    string dayOfInstall = formatDate(installDate);
-
-                    installDte = dayOfInstall;
+                    installDte = formatDate(mo["InstallDate"].ToString());
                 }
             }
             catch (Exception exc)
@@ -2229,10 +2226,7 @@ namespace NetSeeker
                         {
                             try
                             {
-                                string temp1 = mo["DHCPLeaseObtained"].ToString();
-                                string temp2 = mo["DHCPLeaseExpires"].ToString();
-
-                                dhcpInfo = ("DHCP|" + formatDate(temp1) + "|" + formatDate(temp2));
+                                dhcpInfo = ("DHCP|" + formatDate(mo["DHCPLeaseObtained"].ToString()) + "|" + formatDate(mo["DHCPLeaseExpires"].ToString()));
                             }
                             catch
                             {
@@ -2416,9 +2410,9 @@ namespace NetSeeker
             
             try
             {
-                dhcpTextBox.Text = dhcpPharse[0].ToString();
-                dhcpRenewTextBox.Text = dhcpPharse[1].ToString();
-                dhcpExpireTextBox.Text = dhcpPharse[2].ToString();
+                dhcpTextBox.Text = dhcpPharse[0];
+                dhcpRenewTextBox.Text = dhcpPharse[1];
+                dhcpExpireTextBox.Text = dhcpPharse[2];
 
                 dhcpTextBox.Enabled = true;
                 dhcpRenewTextBox.Enabled = true;
@@ -2552,7 +2546,7 @@ namespace NetSeeker
         {
             try
             {
-                cpuProgressBar.Value = (int)Convert.ToInt16(getCPUUsage(nameTextBox.Text).ToString().Replace("%", ""));
+                cpuProgressBar.Value = Convert.ToInt16(getCPUUsage(nameTextBox.Text).ToString().Replace("%", ""));
             }
             catch (FormatException)
             {
@@ -2573,7 +2567,7 @@ namespace NetSeeker
         {
             try
             {
-                ramProgressBar.Value = (int)Convert.ToInt16(getRAMUsage(nameTextBox.Text).ToString().Replace("%", ""));
+                ramProgressBar.Value = Convert.ToInt16(getRAMUsage(nameTextBox.Text).ToString().Replace("%", ""));
             }
             catch (FormatException)
             {
@@ -2661,9 +2655,9 @@ namespace NetSeeker
                 string spacer = "";
                 for (int i = words.Length - 1; i >= 0; i--)
                 {
-                    if (words[i].ToString() != "")
+                    if (words[i] != "")
                     {
-                        ouOutPut = ouOutPut + spacer + words[i].ToString().Replace("[", "").Replace("=", " = ") + Environment.NewLine;
+                        ouOutPut = ouOutPut + spacer + words[i].Replace("[", "").Replace("=", " = ") + Environment.NewLine;
                         spacer = spacer + " ";
 
                     }
